@@ -34,9 +34,9 @@ namespace flapdekamoji
 		}
 		private void Mag_Shown(object sender, EventArgs e)
 		{
-			// The initial value 20 is set before ValueChanged is wired, so only this fills the
-			// size box at first.
-			this.textBox1.Text = this.trackBar1.Value.ToString();
+			// The initial value 20 is set before ValueChanged is wired, so this applies it to the
+			// size box and the text at first.
+			this.TrackBar1_ValueChanged(sender, e);
 		}
 		public static string ShowMiniForm(string s)
 		{
