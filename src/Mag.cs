@@ -30,7 +30,13 @@ namespace flapdekamoji
 			this.textBox1.Text = text;
 			float size = float.Parse(text);
 			Font font = new Font(this.Mag_text.Font.FontFamily, size, FontStyle.Regular);
+			Font old = this.Mag_text.Font;
 			this.Mag_text.Font = font;
+			// Until the first change Mag_text shows the form's own font, which stays.
+			if (old != base.Font)
+			{
+				old.Dispose();
+			}
 		}
 		private void Mag_Shown(object sender, EventArgs e)
 		{
