@@ -26,10 +26,8 @@ namespace flapdekamoji
 		}
 		private void TrackBar1_ValueChanged(object sender, EventArgs e)
 		{
-			string text = this.trackBar1.Value.ToString();
-			this.textBox1.Text = text;
-			float size = float.Parse(text);
-			Font font = new Font(this.Mag_text.Font.FontFamily, size, FontStyle.Regular);
+			this.textBox1.Text = this.trackBar1.Value.ToString();
+			Font font = new Font(this.Mag_text.Font.FontFamily, this.trackBar1.Value, FontStyle.Regular);
 			Font old = this.Mag_text.Font;
 			this.Mag_text.Font = font;
 			// Until the first change Mag_text shows the form's own font, which stays.
