@@ -44,10 +44,7 @@ namespace flapdekamoji
 		}
 		public static string ShowMiniForm(string s)
 		{
-			Mag mag = new Mag(new string[]
-			{
-				s
-			});
+			Mag mag = new Mag(s);
 			mag.ShowDialog();
 			// FormClosing sets ReturnValue, so read it after ShowDialog returns and before
 			// Dispose.
